@@ -294,4 +294,307 @@ namespace WelraVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool xnSendToService([In] xn_eServiceActions Action, [In][MarshalAs(UnmanagedType.BStr)] string sServiceName, [In][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] string sComputerName);
     }
+
+    [ComImport]
+    [Guid("7E34F7DE-9258-4F1D-AFB6-547A7657D185")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _xnNetwork
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnWhoCreatedMe();
+
+        [DispId(1610809347)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnAddressToName([In][MarshalAs(UnmanagedType.BStr)] string strIP);
+
+        [DispId(1610809348)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnNameToAddress([In][MarshalAs(UnmanagedType.BStr)] string strName);
+
+        [DispId(1610809349)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnGetComputerName();
+
+        [DispId(1610809350)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnGetIpAddress();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809351)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnGetUserName();
+
+        [DispId(1610809352)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnGetDomainName();
+
+        [DispId(1610809353)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnFormatIp([In][MarshalAs(UnmanagedType.BStr)] string sIp, [In][Optional][DefaultParameterValue((short)4)] short iSections);
+
+        [DispId(1610809354)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        double xnFromIpToNumber([In][MarshalAs(UnmanagedType.BStr)] string sIp);
+
+        [DispId(1610809355)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnSimplifyIp([In][MarshalAs(UnmanagedType.BStr)] string sIp);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809356)]
+        Array xnGetMACAddresses([In][MarshalAs(UnmanagedType.BStr)] [Optional][DefaultParameterValue("")] string sDelimiter);
+
+        [DispId(1610809357)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        bool xnCheckMACAddress([In][MarshalAs(UnmanagedType.BStr)] string sMACAddress, [In][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] string sDelimiter);
+
+        [DispId(1610809358)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        bool xnSkipMACAddressValidation();
+
+        [DispId(1610809359)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnDriveLetterToUNC([In][Out][MarshalAs(UnmanagedType.BStr)] ref string sDriveLetter);
+
+        [DispId(1610809360)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnResolvePathToUNC([In][MarshalAs(UnmanagedType.BStr)] string sPath);
+    }
+
+    [ComImport]
+    [Guid("7E34F7DE-9258-4F1D-AFB6-547A7657D185")]
+    [CoClass(typeof(xnNetworkClass))]
+    public interface xnNetwork : _xnNetwork
+    {
+    }
+
+    [ComImport]
+    [Guid("DD0690CA-F3F2-4E5B-9F0A-E886AE2FA887")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _xnNumbers
+    {
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnWhoCreatedMe();
+
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnChangeComma([In][MarshalAs(UnmanagedType.BStr)] string Value);
+
+        [DispId(1610809346)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        bool xnCheckInputNumbers([In][Out] ref short iCodChar, [In][MarshalAs(UnmanagedType.IDispatch)] object objControl, [In][Optional][DefaultParameterValue(true)] bool bBeepIfIncorrect, [In][Optional][DefaultParameterValue(false)] bool bPlus, [In][Optional][DefaultParameterValue(false)] bool bMinus, [In][Optional][DefaultParameterValue(false)] bool bDecimal);
+
+        [DispId(1610809347)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnFormatNumber([In][MarshalAs(UnmanagedType.Struct)] object Value, [In][Optional][DefaultParameterValue(false)] bool bThousandSeparator, [In][Optional][DefaultParameterValue(false)] bool bCurrency, [In][Optional][DefaultParameterValue((short)(-1))] short iNumberOfDecimal);
+
+        [DispId(1610809348)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        short xnGetLowWord([In] int lDoubleWord);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809349)]
+        short xnGetHighWord([In][Out] ref int lDoubleWord);
+
+        [DispId(1610809350)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        int xnMakeDoubleWord([In] short iHigh, [In] short iLow);
+
+        [DispId(1610809351)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        short xnMakeWord([In] byte byHigh, [In] byte byLow);
+
+        [DispId(1610809352)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnGetInteger([In][MarshalAs(UnmanagedType.Struct)] object vNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809353)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnGetDecimal([In][MarshalAs(UnmanagedType.Struct)] object vNumber);
+
+        [DispId(1610809354)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        double xnTruncDecimal([In] double dNumber, [In][Out] ref short iDecimals);
+
+        [DispId(1610809355)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnCleanNumber([In][MarshalAs(UnmanagedType.BStr)] string sText, [In][Optional][DefaultParameterValue(false)] bool bAcceptSpaces);
+
+        [DispId(1610809356)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        double xnCalcolaTotale([In] double dQta, [In] double dPrezzo, [In] double dSconto1, [In][Optional][DefaultParameterValue(0.0)] double dSconto2, [In][Optional][DefaultParameterValue(0.0)] double dSconto3);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809357)]
+        double xnCalcolaPrezzo([In] double dCosto, [In][Out] ref double dRicarico, [In][Optional][DefaultParameterValue(false)] bool bIsMargine);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809358)]
+        double xnCalcolaCosto([In] double dPrezzo, [In] double dRicarico);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809359)]
+        double xnCalcolaRicarico([In] double dCosto, [In][Out] ref double dPrezzo);
+
+        [DispId(1610809360)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        double xnCalcolaMargine([In] double dCosto, [In][Out] ref double dPrezzo);
+
+        [DispId(1610809361)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        double xnCalcolaPrezzoDaScontare([In] double dCosto, [In] double dRicarico, [In] double dSconto1, [In] double dSconto2, [In] double dSconto3, [In][Optional][DefaultParameterValue(false)] bool bIsMargine);
+
+        [DispId(1610809362)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        double xnRound([In] double dNumber, [In] int lNumDigitsAfterDecimal);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809363)]
+        double xnTrunc([In] double dNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809364)]
+        int xnRoundUp([In] double dNumber);
+    }
+
+    [ComImport]
+    [Guid("DD0690CA-F3F2-4E5B-9F0A-E886AE2FA887")]
+    [CoClass(typeof(xnNumbersClass))]
+    public interface xnNumbers : _xnNumbers
+    {
+    }
+
+    [ComImport]
+    [Guid("71682C31-6001-4796-AE7F-465F9BF97D22")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _xnProcesses
+    {
+        [DispId(1610809346)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnWhoCreatedMe();
+    }
+
+    [ComImport]
+    [Guid("71682C31-6001-4796-AE7F-465F9BF97D22")]
+    [CoClass(typeof(xnProcessesClass))]
+    public interface xnProcesses : _xnProcesses
+    {
+    }
+
+    [ComImport]
+    [Guid("24FF2F9F-CD35-4ECA-B671-E32CC0B39BED")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _xnRegistry
+    {
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnWhoCreatedMe();
+
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        bool xnSetRegistryValue([In] xn_eHkey hkey, [In][MarshalAs(UnmanagedType.BStr)] string KeyName, [In][MarshalAs(UnmanagedType.BStr)] string ValueName, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Value);
+
+        [DispId(1610809346)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object xnGetRegistryValue([In] xn_eHkey hkey, [In][MarshalAs(UnmanagedType.BStr)] string KeyName, [In][MarshalAs(UnmanagedType.BStr)] string ValueName, [In][Out][Optional][MarshalAs(UnmanagedType.Struct)] ref object DefaultValue);
+    }
+
+    [ComImport]
+    [Guid("24FF2F9F-CD35-4ECA-B671-E32CC0B39BED")]
+    [CoClass(typeof(xnRegistryClass))]
+    public interface xnRegistry : _xnRegistry
+    {
+    }
+
+    [ComImport]
+    [Guid("E353CB05-037B-4BDA-84A5-0D72C4F9D7F2")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _xnServices
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string xnWhoCreatedMe();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610809345)]
+        xn_eServiceStatus xnServiceStatus([In][MarshalAs(UnmanagedType.BStr)] string sServiceName, [In][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] string sComputerName);
+
+        [DispId(1610809346)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        bool xnSendToService([In] xn_eServiceActions Action, [In][MarshalAs(UnmanagedType.BStr)] string sServiceName, [In][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] string sComputerName);
+    }
+
+    [ComImport]
+    [Guid("E353CB05-037B-4BDA-84A5-0D72C4F9D7F2")]
+    [CoClass(typeof(xnServicesClass))]
+    public interface xnServices : _xnServices
+    {
+    }
+
+    public enum xn_eHkey
+    {
+
+        HKEY_CLASSES_ROOT = unchecked((int)0x80000000),
+
+        HKEY_CURRENT_USER = unchecked((int)0x80000001),
+
+        HKEY_LOCAL_MACHINE = unchecked((int)0x80000002),
+
+        HKEY_USERS = unchecked((int)0x80000003),
+
+    }
+
+    public enum xn_eServiceStatus
+    {
+
+        SERVICE_STOPPED = 1,
+
+        SERVICE_START_PENDING = 2,
+
+        SERVICE_STOP_PENDING = 3,
+
+        SERVICE_RUNNING = 4,
+
+        SERVICE_CONTINUE_PENDING = 5,
+
+        SERVICE_PAUSE_PENDING = 6,
+
+        SERVICE_PAUSED = 7,
+
+    }
+
+    public enum xn_eServiceActions
+    {
+
+        SERVICE_START = 0,
+
+        SERVICE_CONTROL_STOP = 1,
+
+        SERVICE_CONTROL_PAUSE = 2,
+
+        SERVICE_CONTROL_CONTINUE = 3,
+
+    }
 }
