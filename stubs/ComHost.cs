@@ -19,6 +19,7 @@ namespace WelraVan.Stubs
             var table = (Hashtable)typeof(ExtensibleClassFactory).GetField("hashtable", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             lock (table.SyncRoot)
             {
+                Add(table, typeof(xnNetworkClass), () => new Network());
                 Add(table, typeof(xnNumbersClass), () => new Numbers());
             }
         }
