@@ -21,6 +21,9 @@ namespace WelraVan.Stubs
             {
                 Add(table, typeof(xnNetworkClass), () => new Network());
                 Add(table, typeof(xnNumbersClass), () => new Numbers());
+                Add(table, typeof(xnProcessesClass), () => new Processes());
+                Add(table, typeof(xnRegistryClass), () => new Registry());
+                Add(table, typeof(xnServicesClass), () => new Services());
             }
         }
 
