@@ -122,28 +122,7 @@ namespace WelraVan
         {
             IConnectionPoint ConnectionPoint = null;
             Guid IID_Event;
-            // The sixteen bytes form the event interface GUID in the byte order the Guid(byte[])
-            // constructor expects; the first four, then two, then two bytes are little-endian, so
-            // this yields the same GUID declared on __xnDialogs. Changing one byte means this
-            // provider no longer finds the dialog event source.
-            byte[] tempByteArray22 = new byte[16];
-            tempByteArray22[0] = 38;
-            tempByteArray22[1] = 93;
-            tempByteArray22[2] = 136;
-            tempByteArray22[3] = 19;
-            tempByteArray22[4] = 195;
-            tempByteArray22[5] = 177;
-            tempByteArray22[6] = 208;
-            tempByteArray22[7] = 74;
-            tempByteArray22[8] = 160;
-            tempByteArray22[9] = 24;
-            tempByteArray22[10] = 148;
-            tempByteArray22[11] = 166;
-            tempByteArray22[12] = 130;
-            tempByteArray22[13] = 220;
-            tempByteArray22[14] = 212;
-            tempByteArray22[15] = 179;
-            IID_Event = new Guid(tempByteArray22);
+            IID_Event = typeof(__xnDialogs).GUID;
             // FindConnectionPoint throws a COMException when the container has no connection point
             // for this interface, and the caller's add_ call fails before any sink is advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref (IID_Event), out (ConnectionPoint));
@@ -567,26 +546,7 @@ namespace WelraVan
         {
             IConnectionPoint ConnectionPoint = null;
             Guid IID_Event;
-            // Same byte-to-GUID construction as the dialog provider; the result has to match the
-            // Guid attribute on __xnTimer, or FindConnectionPoint fails.
-            byte[] tempByteArray23 = new byte[16];
-            tempByteArray23[0] = 138;
-            tempByteArray23[1] = 21;
-            tempByteArray23[2] = 127;
-            tempByteArray23[3] = 201;
-            tempByteArray23[4] = 131;
-            tempByteArray23[5] = 33;
-            tempByteArray23[6] = 97;
-            tempByteArray23[7] = 69;
-            tempByteArray23[8] = 139;
-            tempByteArray23[9] = 238;
-            tempByteArray23[10] = 79;
-            tempByteArray23[11] = 175;
-            tempByteArray23[12] = 26;
-            tempByteArray23[13] = 9;
-            tempByteArray23[14] = 243;
-            tempByteArray23[15] = 166;
-            IID_Event = new Guid(tempByteArray23);
+            IID_Event = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref (IID_Event), out (ConnectionPoint));
             this.m_ConnectionPoint = (IConnectionPoint)ConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -779,9 +739,6 @@ namespace WelraVan
     [ComVisible(false)]
     public delegate void __xnDialogs_DialogCloseEventHandler();
 
-    /// <summary>
-    /// The GUID here has to match the bytes built in __xnTimer_EventProvider.Init.
-    /// </summary>
     [ComImport]
     [Guid("C97F158A-2183-4561-8BEE-4FAF1A09F3A6")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
