@@ -125,8 +125,8 @@ namespace WelraVan
             IID_Event = typeof(__xnDialogs).GUID;
             // FindConnectionPoint throws a COMException when the container has no connection point
             // for this interface, and the caller's add_ call fails before any sink is advised.
-            m_ConnectionPointContainer.FindConnectionPoint(ref (IID_Event), out (ConnectionPoint));
-            this.m_ConnectionPoint = (IConnectionPoint)ConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out ConnectionPoint);
+            this.m_ConnectionPoint = ConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -147,14 +147,14 @@ namespace WelraVan
                 // event is delivered once per subscribed handler, through separate COM
                 // connections.
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
+                int dwCookie = 0;
                 // Advise is called before the handler is stored, so if it throws, nothing is added
                 // to the list and no half-registered sink is left behind. The cookie it returns is
                 // the only key Unadvise accepts, so it is kept on the sink.
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_WMCommandDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -173,7 +173,7 @@ namespace WelraVan
                         // Delegate.Equals compares target and method, so a new delegate over the
                         // same method and instance still matches. Sinks advised for other events
                         // have this field null and are skipped.
-                        if (aEventSinkHelper.m_WMCommandDelegate != null && (bool)(aEventSinkHelper.m_WMCommandDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_WMCommandDelegate != null && aEventSinkHelper.m_WMCommandDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -182,7 +182,7 @@ namespace WelraVan
                             // next add_ call runs Init again and gets a fresh one.
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -208,11 +208,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_InitDialogDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -226,13 +226,13 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_InitDialogDelegate != null && (bool)(aEventSinkHelper.m_InitDialogDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_InitDialogDelegate != null && aEventSinkHelper.m_InitDialogDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -256,11 +256,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_FileChangeDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -274,13 +274,13 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_FileChangeDelegate != null && (bool)(aEventSinkHelper.m_FileChangeDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_FileChangeDelegate != null && aEventSinkHelper.m_FileChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -304,11 +304,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_FolderChangeDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -322,13 +322,13 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_FolderChangeDelegate != null && (bool)(aEventSinkHelper.m_FolderChangeDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_FolderChangeDelegate != null && aEventSinkHelper.m_FolderChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -352,11 +352,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_DialogOKDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -370,13 +370,13 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_DialogOKDelegate != null && (bool)(aEventSinkHelper.m_DialogOKDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_DialogOKDelegate != null && aEventSinkHelper.m_DialogOKDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -400,11 +400,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_TypeChangeDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -418,13 +418,13 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_TypeChangeDelegate != null && (bool)(aEventSinkHelper.m_TypeChangeDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_TypeChangeDelegate != null && aEventSinkHelper.m_TypeChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -448,11 +448,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper aEventSinkHelper = new __xnDialogs_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_DialogCloseDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -466,13 +466,13 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_DialogCloseDelegate != null && (bool)(aEventSinkHelper.m_DialogCloseDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_DialogCloseDelegate != null && aEventSinkHelper.m_DialogCloseDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -547,8 +547,8 @@ namespace WelraVan
             IConnectionPoint ConnectionPoint = null;
             Guid IID_Event;
             IID_Event = typeof(__xnTimer).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref (IID_Event), out (ConnectionPoint));
-            this.m_ConnectionPoint = (IConnectionPoint)ConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out ConnectionPoint);
+            this.m_ConnectionPoint = ConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -561,11 +561,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnTimer_SinkHelper aEventSinkHelper = new __xnTimer_SinkHelper();
-                int dwCookie = (int)0;
-                m_ConnectionPoint.Advise((object)(aEventSinkHelper), out (dwCookie));
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
                 aEventSinkHelper.m_dwCookie = dwCookie;
                 aEventSinkHelper.m_OnTimerDelegate = handler;
-                m_aEventSinkHelpers.Add((object)aEventSinkHelper);
+                m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
         }
 
@@ -579,7 +579,7 @@ namespace WelraVan
                     for (int index = 0; index < count; index++)
                     {
                         __xnTimer_SinkHelper aEventSinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[index];
-                        if (aEventSinkHelper.m_OnTimerDelegate != null && (bool)(aEventSinkHelper.m_OnTimerDelegate.Equals(handler)))
+                        if (aEventSinkHelper.m_OnTimerDelegate != null && aEventSinkHelper.m_OnTimerDelegate.Equals(handler))
                         {
                             // An empty list releases the timer connection point as well; a later
                             // add_OnTimer looks it up again.
@@ -587,7 +587,7 @@ namespace WelraVan
                             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 return;
@@ -789,7 +789,7 @@ namespace WelraVan
                         __xnDialogs_SinkHelper aEventSinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
                         m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -821,7 +821,7 @@ namespace WelraVan
                         __xnTimer_SinkHelper aEventSinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[index];
                         m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
