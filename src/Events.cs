@@ -35,55 +35,55 @@ namespace WelraVan
         /// hDlg arrives as an int. wParam and lParam are passed by ref so a handler's changes go
         /// back to the COM caller.
         /// </summary>
-        public void WMCommand(int a, ref int b, ref int c)
+        public void WMCommand(int hDlg, ref int wParam, ref int lParam)
         {
             if (m_WMCommandDelegate != null)
             {
-                m_WMCommandDelegate(a, ref b, ref c);
+                m_WMCommandDelegate(hDlg, ref wParam, ref lParam);
             }
         }
 
-        public void InitDialog(int a)
+        public void InitDialog(int hDlg)
         {
             if (m_InitDialogDelegate != null)
             {
-                m_InitDialogDelegate(a);
+                m_InitDialogDelegate(hDlg);
             }
         }
 
-        public void FileChange(int a)
+        public void FileChange(int hDlg)
         {
             if (m_FileChangeDelegate != null)
             {
-                m_FileChangeDelegate(a);
+                m_FileChangeDelegate(hDlg);
             }
         }
 
-        public void FolderChange(int a)
+        public void FolderChange(int hDlg)
         {
             if (m_FolderChangeDelegate != null)
             {
-                m_FolderChangeDelegate(a);
+                m_FolderChangeDelegate(hDlg);
             }
         }
 
         /// <summary>
-        /// The handler may set a to true; the changed value is passed back to the caller through
+        /// The handler may set bCancel to true; the changed value is passed back to the caller through
         /// the ref parameter.
         /// </summary>
-        public void DialogOK(ref bool a)
+        public void DialogOK(ref bool bCancel)
         {
             if (m_DialogOKDelegate != null)
             {
-                m_DialogOKDelegate(ref a);
+                m_DialogOKDelegate(ref bCancel);
             }
         }
 
-        public void TypeChange(int a)
+        public void TypeChange(int hDlg)
         {
             if (m_TypeChangeDelegate != null)
             {
-                m_TypeChangeDelegate(a);
+                m_TypeChangeDelegate(hDlg);
             }
         }
 
